@@ -17,6 +17,7 @@ namespace RESTtest
         /// <summary>
         /// Served as GET at /getStudent; the string goes out as a JSON string value.
         /// </summary>
+        [OperationContract]
         [WebGet(UriTemplate = "/getStudent", ResponseFormat = WebMessageFormat.Json)]
         string getStudentName();
 

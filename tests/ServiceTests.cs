@@ -69,5 +69,15 @@ namespace RESTtest.Tests
                 Assert.Equal("", new StreamReader(response.GetResponseStream()).ReadToEnd());
             }
         }
+
+        [Fact]
+        public void GetStudentAnswersJsonName()
+        {
+            using (var response = Send("GET", "getStudent", null))
+            {
+                Assert.StartsWith("application/json", response.ContentType);
+                Assert.Equal("\"Name\"", new StreamReader(response.GetResponseStream()).ReadToEnd());
+            }
+        }
     }
 }
